@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// Unity adds an Animation component alongside this script and keeps it while the script remains
+/// attached.
+/// </summary>
+[System.Serializable]
+[RequireComponent(typeof(Animation))]
+public class uv_ani : MonoBehaviour {
+	public uv_ani()
+	{
+	}
+
+	// Use this for initialization
+	public void Start() 
+	{
+	}
+	
+	public void Main() 
+	{
+	}
+}
