@@ -8,10 +8,6 @@ using UnityEngine;
 [RequireComponent(typeof(Animation))]
 public class booster_gauge_uvani : MonoBehaviour {
 
-	public booster_gauge_uvani() 
-	{
-	}
-
 	// Use this for initialization
 	public void Start() 
 	{

@@ -7,10 +7,6 @@ using UnityEngine;
 [System.Serializable]
 [RequireComponent(typeof(Animation))]
 public class uv_ani : MonoBehaviour {
-	public uv_ani()
-	{
-	}
-
 	// Use this for initialization
 	public void Start() 
 	{

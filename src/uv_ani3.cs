@@ -7,10 +7,6 @@ using UnityEngine;
 [System.Serializable]
 [RequireComponent(typeof(Animation))]
 public class uv_ani3 : MonoBehaviour {
-	public uv_ani3()
-	{
-	}
-
 	// Use this for initialization
 	public void Start() 
 	{
